@@ -1,0 +1,22 @@
+namespace Selvadex.Iszr.Proxy.WebServices
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:rpp:schemas:RppDotazyData:v1")]
+    public class RppCtiEditoraDataResponseType : RppDotazyDataResponseAbstractType {
+        
+        private string kodOvmField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="NMTOKEN")]
+        public string KodOvm {
+            get {
+                return this.kodOvmField;
+            }
+            set {
+                this.kodOvmField = value;
+            }
+        }
+    }
+}

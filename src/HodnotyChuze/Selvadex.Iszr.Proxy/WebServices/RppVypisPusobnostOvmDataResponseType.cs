@@ -1,0 +1,21 @@
+namespace Selvadex.Iszr.Proxy.WebServices
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:rpp:schemas:RppDotazyData:v1")]
+    public class RppVypisPusobnostOvmDataResponseType : RppDotazyDataResponseAbstractType {
+        
+        private RppVypisPusobnostOvmDataResponseTypePusobnostOvm pusobnostOvmField;
+        
+        public RppVypisPusobnostOvmDataResponseTypePusobnostOvm PusobnostOvm {
+            get {
+                return this.pusobnostOvmField;
+            }
+            set {
+                this.pusobnostOvmField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace Selvadex.Iszr.Proxy.WebServices.Constants
+{
+    using System.Collections.Generic;
+    using System.Linq;
+
+    public abstract class ConstItem<T>
+        where T : ConstItem<T>
+    {
+        public string Nazev { get; set; }
+
+        public int Kod { get; set; }
+
+        static ConstItem()
+        {
+            All = new List<T>();
+
+        }
+
+        public static List<T> All { get; private set; }
+
+        public static T FindByKod(int kod) 
+        {
+            return All.FirstOrDefault(p => p.Kod == kod);
+        }
+    }
+}

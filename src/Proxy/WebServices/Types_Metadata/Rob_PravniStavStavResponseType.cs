@@ -1,0 +1,104 @@
+namespace Selvadex.Iszr.Proxy.WebServices {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:ros:schemas:RosDotazyTypy:v1")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(PravniStavResponseType))]
+    public partial class PravniStavStavResponseType {
+        
+        private int kodPravnihoStavuField;
+        
+        private string nazevPravnihoStavuField;
+        
+        private PravniStavStavResponseTypeStav stavField;
+        
+        private bool stavFieldSpecified;
+        
+        /// <remarks/>
+        public int KodPravnihoStavu {
+            get {
+                return this.kodPravnihoStavuField;
+            }
+            set {
+                this.kodPravnihoStavuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string NazevPravnihoStavu {
+            get {
+                return this.nazevPravnihoStavuField;
+            }
+            set {
+                this.nazevPravnihoStavuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="stav")]
+        public PravniStavStavResponseTypeStav __stav {
+            get {
+                return this.stavField;
+            }
+            set {
+                this.stavField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool __stavSpecified {
+            get {
+                return this.stavFieldSpecified;
+            }
+            set {
+                this.stavFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public PravniStavStavResponseTypeStav? stav
+        {
+            get
+            {
+                if (__stavSpecified)
+                {
+                    return __stav;
+                }
+                return null;
+            }
+            set
+            {
+                __stavSpecified = value.HasValue;            
+                __stav = value.GetValueOrDefault();
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:ros:schemas:RosDotazyTypy:v1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PravniStavResponseType : PravniStavStavResponseType {
+        
+        private UdajeZmenyType provozniUdajeField;
+        
+        /// <remarks/>
+        public UdajeZmenyType ProvozniUdaje {
+            get {
+                return this.provozniUdajeField;
+            }
+            set {
+                this.provozniUdajeField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Selvadex.Iszr.Proxy.WebServices.Interfaces
+{
+    public interface IOrgStatus
+    {
+        OrgStatusType OrgStatus { get; }
+    }
+}

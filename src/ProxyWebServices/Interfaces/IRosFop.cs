@@ -1,0 +1,7 @@
+namespace Selvadex.Iszr.Proxy.WebServices.Interfaces
+{
+    public interface IRosFop : IRosOsoba
+    {
+        FoStavType Fo { get; set; }
+    }
+}

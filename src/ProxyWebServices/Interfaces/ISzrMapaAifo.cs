@@ -1,0 +1,7 @@
+namespace Selvadex.Iszr.Proxy.WebServices.Interfaces
+{
+    public interface ISzrMapaAifo
+    {
+        MapaAifoType MapaAifo { get; set; }
+    }
+}

@@ -1,0 +1,194 @@
+namespace Selvadex.Iszr.Proxy.WebServices {
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System;
+    using System.Xml.Schema;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:rob:schemas:RobEditaceData:v1")]
+    public partial class RobZmenObyvateleDataType {
+        
+        private AdresaPobytuStavType adresaPobytuField;
+        
+        private LokalniAifoStavType aifoField;
+        
+        private byte[] aifoKontrolaTypeField;
+        
+        private DatovaSchrankaStavType1 datovaSchrankaField;
+        
+        private DatumNarozeniStavType datumNarozeniField;
+        
+        private DatumPravniMociUmrtiStavType datumPravniMociUmrtiField;
+        
+        private DatumUmrtiStavType datumUmrtiField;
+        
+        private DorucovaciAdresaStavType dorucovaciAdresaField;
+        
+        private JmenoStavType jmenoField;
+        
+        private MistoNarozeniStavType mistoNarozeniField;
+        
+        private MistoUmrtiStavType mistoUmrtiField;
+        
+        private PrijmeniStavType prijmeniField;
+        
+        private TypOsobyType typOsobyField;
+        
+        private DokladZmenaStavType[] dokladyField;
+        
+        private ObcanstviZmenaStavType[] obcanstviField;
+
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public AdresaPobytuStavType AdresaPobytu {
+            get {
+                return this.adresaPobytuField;
+            }
+            set {
+                this.adresaPobytuField = value;
+            }
+        }
+        
+        public LokalniAifoStavType Aifo {
+            get {
+                return this.aifoField;
+            }
+            set {
+                this.aifoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] AifoKontrolaType {
+            get {
+                return this.aifoKontrolaTypeField;
+            }
+            set {
+                this.aifoKontrolaTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public DatovaSchrankaStavType1 DatovaSchranka {
+            get {
+                return this.datovaSchrankaField;
+            }
+            set {
+                this.datovaSchrankaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public DatumNarozeniStavType DatumNarozeni {
+            get {
+                return this.datumNarozeniField;
+            }
+            set {
+                this.datumNarozeniField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public DatumPravniMociUmrtiStavType DatumPravniMociUmrti {
+            get {
+                return this.datumPravniMociUmrtiField;
+            }
+            set {
+                this.datumPravniMociUmrtiField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public DatumUmrtiStavType DatumUmrti {
+            get {
+                return this.datumUmrtiField;
+            }
+            set {
+                this.datumUmrtiField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public DorucovaciAdresaStavType DorucovaciAdresa {
+            get {
+                return this.dorucovaciAdresaField;
+            }
+            set {
+                this.dorucovaciAdresaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public JmenoStavType Jmeno {
+            get {
+                return this.jmenoField;
+            }
+            set {
+                this.jmenoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public MistoNarozeniStavType MistoNarozeni {
+            get {
+                return this.mistoNarozeniField;
+            }
+            set {
+                this.mistoNarozeniField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public MistoUmrtiStavType MistoUmrti {
+            get {
+                return this.mistoUmrtiField;
+            }
+            set {
+                this.mistoUmrtiField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public PrijmeniStavType Prijmeni {
+            get {
+                return this.prijmeniField;
+            }
+            set {
+                this.prijmeniField = value;
+            }
+        }
+        
+        public TypOsobyType TypOsoby {
+            get {
+                return this.typOsobyField;
+            }
+            set {
+                this.typOsobyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Doklady")]
+        public DokladZmenaStavType[] Doklady {
+            get {
+                return this.dokladyField;
+            }
+            set {
+                this.dokladyField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("Obcanstvi")]
+        public ObcanstviZmenaStavType[] Obcanstvi {
+            get {
+                return this.obcanstviField;
+            }
+            set {
+                this.obcanstviField = value;
+            }
+        }
+    }
+}

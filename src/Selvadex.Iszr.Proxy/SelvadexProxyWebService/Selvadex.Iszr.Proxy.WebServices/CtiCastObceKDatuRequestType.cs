@@ -1,0 +1,31 @@
+namespace Selvadex.Iszr.Proxy.WebServices {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:isui:schemas:CtiCastObceKDatu:v1")]
+    public partial class CtiCastObceKDatuRequestType {
+        
+        private ZadostInfoType zadostInfoField;
+
+        private CtiCastObceKDatuDotazType dotazField;
+
+        public ZadostInfoType ZadostInfo {
+            get {
+                return this.zadostInfoField;
+            }
+            set {
+                this.zadostInfoField = value;
+            }
+        }
+
+        public CtiCastObceKDatuDotazType Dotaz {
+            get {
+                return this.dotazField;
+            }
+            set {
+                this.dotazField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace Selvadex.Iszr.Proxy.WebServices {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:ruian:schemas:SeznamZmenTypy:v1")]
+    public partial class CtiSeznamZmenRequestType {
+        
+        private ZadostInfoType zadostInfoField;
+
+        private CtiSeznamZmenDotazType dotazField;
+
+        public ZadostInfoType ZadostInfo {
+            get {
+                return this.zadostInfoField;
+            }
+            set {
+                this.zadostInfoField = value;
+            }
+        }
+
+        public CtiSeznamZmenDotazType Dotaz {
+            get {
+                return this.dotazField;
+            }
+            set {
+                this.dotazField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Selvadex.Iszr.Proxy.WebServices
+{
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml/3.2")]
+    public abstract class AbstractMetadataPropertyType {
+        
+        private bool ownsField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [DefaultValueAttribute(false)]
+        public bool owns {
+            get {
+                return this.ownsField;
+            }
+            set {
+                this.ownsField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace Selvadex.Iszr.Proxy.WebServices
+{
+    using System.Xml.Serialization;
+    using System;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:aiseo:schemas:AiseoTypy:v1")]
+    public class AdresaDatumyEOType {
+        
+        private string tPCROdField;
+        
+        private string tPCRDoField;
+        
+        public string TPCROd {
+            get {
+                return this.tPCROdField;
+            }
+            set {
+                this.tPCROdField = value;
+            }
+        }
+        
+        public string TPCRDo {
+            get {
+                return this.tPCRDoField;
+            }
+            set {
+                this.tPCRDoField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace Selvadex.Iszr.Proxy.WebServices
+{
+    using System.Xml.Serialization;
+    using System;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:aiseo:schemas:AiseoZtotozneni:v1")]
+    public class AiseoSyncZtotozneniResponseType {
+        
+        private OdpovedInfoType odpovedInfoField;
+        
+        private MapaAifoType mapaAifoField;
+        
+        private AiseoZtotozneniDataResponseType aiseoOdpovedField;
+        
+        public OdpovedInfoType OdpovedInfo {
+            get {
+                return this.odpovedInfoField;
+            }
+            set {
+                this.odpovedInfoField = value;
+            }
+        }
+        
+        public MapaAifoType MapaAifo {
+            get {
+                return this.mapaAifoField;
+            }
+            set {
+                this.mapaAifoField = value;
+            }
+        }
+        
+        public AiseoZtotozneniDataResponseType AiseoOdpoved {
+            get {
+                return this.aiseoOdpovedField;
+            }
+            set {
+                this.aiseoOdpovedField = value;
+            }
+        }
+    }
+}

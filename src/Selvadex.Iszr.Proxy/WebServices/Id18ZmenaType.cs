@@ -1,0 +1,140 @@
+namespace Selvadex.Iszr.Proxy.WebServices
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:ruian:schemas:ZmenaTypy:v1")]
+    public partial class Id18ZmenaType {
+        
+        private long puvodniHodnotaField;
+        
+        private bool puvodniHodnotaFieldSpecified;
+        
+        private long novaHodnotaField;
+        
+        private bool novaHodnotaFieldSpecified;
+        
+        private bool nullovatHodnotuField;
+        
+        private bool nullovatHodnotuFieldSpecified;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PuvodniHodnota")]
+        public long __PuvodniHodnota {
+            get {
+                return this.puvodniHodnotaField;
+            }
+            set {
+                this.puvodniHodnotaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool __PuvodniHodnotaSpecified {
+            get {
+                return this.puvodniHodnotaFieldSpecified;
+            }
+            set {
+                this.puvodniHodnotaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("NovaHodnota")]
+        public long __NovaHodnota {
+            get {
+                return this.novaHodnotaField;
+            }
+            set {
+                this.novaHodnotaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool __NovaHodnotaSpecified {
+            get {
+                return this.novaHodnotaFieldSpecified;
+            }
+            set {
+                this.novaHodnotaFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("NullovatHodnotu")]
+        public bool __NullovatHodnotu {
+            get {
+                return this.nullovatHodnotuField;
+            }
+            set {
+                this.nullovatHodnotuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool __NullovatHodnotuSpecified {
+            get {
+                return this.nullovatHodnotuFieldSpecified;
+            }
+            set {
+                this.nullovatHodnotuFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public System.Nullable<long> PuvodniHodnota {
+            get {
+                if ((this.__PuvodniHodnotaSpecified == true)) {
+                    return this.__PuvodniHodnota;
+                }
+                else {
+                    return new System.Nullable<long>();
+                }
+            }
+            set {
+                this.__PuvodniHodnotaSpecified = value.HasValue;
+                this.__PuvodniHodnota = value.GetValueOrDefault();
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public System.Nullable<long> NovaHodnota {
+            get {
+                if ((this.__NovaHodnotaSpecified == true)) {
+                    return this.__NovaHodnota;
+                }
+                else {
+                    return new System.Nullable<long>();
+                }
+            }
+            set {
+                this.__NovaHodnotaSpecified = value.HasValue;
+                this.__NovaHodnota = value.GetValueOrDefault();
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public System.Nullable<bool> NullovatHodnotu {
+            get {
+                if ((this.__NullovatHodnotuSpecified == true)) {
+                    return this.__NullovatHodnotu;
+                }
+                else {
+                    return new System.Nullable<bool>();
+                }
+            }
+            set {
+                this.__NullovatHodnotuSpecified = value.HasValue;
+                this.__NullovatHodnotu = value.GetValueOrDefault();
+            }
+        }
+    }
+}

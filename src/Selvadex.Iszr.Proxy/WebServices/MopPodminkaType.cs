@@ -1,0 +1,83 @@
+namespace Selvadex.Iszr.Proxy.WebServices
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:ruian:schemas:MopPodminka:v1")]
+    public class MopPodminkaType {
+        
+        private int kodField;
+
+        private bool kodFieldSpecified;
+
+        private string nazevField;
+
+        private ObecType obecField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="Kod")]
+        public int __Kod {
+            get {
+                return this.kodField;
+            }
+            set {
+                this.kodField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool __KodSpecified {
+            get {
+                return this.kodFieldSpecified;
+            }
+            set {
+                this.kodFieldSpecified = value;
+            }
+        }
+
+        /// <remarks/>
+        public string Nazev {
+            get {
+                return this.nazevField;
+            }
+            set {
+                this.nazevField = value;
+            }
+        }
+
+        /// <remarks/>
+        public ObecType Obec {
+            get {
+                return this.obecField;
+            }
+            set {
+                this.obecField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public System.Nullable<int> Kod
+        {
+            get
+            {
+                if ((this.__KodSpecified == true)) {
+                    return this.__Kod;
+                }
+                else {
+                    return null;
+                }
+            }
+            set
+            {
+                this.__KodSpecified = (value != null);
+                this.__Kod = value.GetValueOrDefault();
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace Selvadex.Iszr.Proxy.WebServices {
+    using System;
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:org:schemas:OrgTypy:v1")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SeznamCertifikatuType {
+        
+        private CertifikatType[] certifikatField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Certifikat")]
+        public CertifikatType[] Certifikat {
+            get {
+                return this.certifikatField;
+            }
+            set {
+                this.certifikatField = value;
+            }
+        }
+    }
+}

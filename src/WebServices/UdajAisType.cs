@@ -1,0 +1,27 @@
+namespace Selvadex.Iszr.Proxy.WebServices
+{
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:rpp:schemas:RppTypy:v1")]
+    [XmlInclude(typeof(UdajAisOpravneniAisType))]
+    [XmlInclude(typeof(UdajAisSluzbyEditType))]
+    public class UdajAisType {
+        
+        private string nazevField;
+        
+        /// <remarks/>
+        public string Nazev {
+            get {
+                return this.nazevField;
+            }
+            set {
+                this.nazevField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace Selvadex.Iszr.Proxy.WebServices {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:rob:schemas:RobDotazyData:v1")]
+    public class RobVypisBlokaceDataResponseType : RobDotazyDataResponseType {
+        
+        private RobVypisBlokaceDataResponseTypeBlokace[] blokaceField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("Blokace")]
+        public RobVypisBlokaceDataResponseTypeBlokace[] Blokace {
+            get {
+                return this.blokaceField;
+            }
+            set {
+                this.blokaceField = value;
+            }
+        }
+    }
+}
