@@ -13,7 +13,7 @@ namespace Selvadex.Iszr.Proxy.WebServices.Constants
         static ConstItem()
         {
             All = new List<T>();
-
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
         }
 
         public static List<T> All { get; private set; }
