@@ -84,7 +84,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         
         private PartnerEOType[] partnerField;
         
-        private DiteEOType[][] detiField;
+        private DiteEOType[] detiField;
         
         private OpatrovnikEOType[] opatrovnikField;
         
@@ -495,7 +495,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute("Dite", typeof(DiteEOType))]
-        public DiteEOType[][] Deti {
+        public DiteEOType[] Deti {
             get {
                 return this.detiField;
             }
