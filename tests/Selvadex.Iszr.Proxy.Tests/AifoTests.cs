@@ -1,4 +1,5 @@
 using System;
+using Selvadex.Iszr.Proxy.WebServices;
 using Selvadex.Iszr.Proxy.WebServices.Types;
 using Xunit;
 
@@ -6,6 +7,8 @@ namespace Selvadex.Iszr.Proxy.Tests
 {
     public class AifoTests
     {
+        private const string OrgTypy = "urn:cz:isvs:org:schemas:OrgTypy:v1";
+
         [Fact]
         public void AifoTypeTakesOnlySeventeenBytesAndGivesThemAsBase64()
         {
@@ -18,6 +21,33 @@ namespace Selvadex.Iszr.Proxy.Tests
 
             Assert.Equal(Convert.ToBase64String(bytes), aifo.AsBase64String);
             Assert.Equal("AIFO:" + Convert.ToBase64String(bytes), aifo.ToString());
+        }
+
+#pragma warning disable 618 // AifoUtils is obsolete, not gone
+        [Fact]
+        public void AifoUtilsRefusesOtherLengthsAndConvertsBothWays()
+        {
+            var bytes = new byte[17];
+            bytes[3] = 7;
+
+            Assert.Throws<ArgumentException>(() => AifoUtils.GetAifoAsString(new byte[18]));
+            Assert.Equal(bytes, AifoUtils.GetAifoAsBytes(AifoUtils.GetAifoAsString(bytes)));
+        }
+#pragma warning restore 618
+
+        private static LokalniAifoType ReadLokalniAifo(string attributes)
+        {
+            return Xml.Read<OrgAifoStatusType>("OrgAifoStatus", OrgTypy,
+                "<OrgAifoStatus xmlns='" + OrgTypy + "'><LokalniAifo " + attributes + ">1234</LokalniAifo></OrgAifoStatus>").LokalniAifo;
+        }
+
+        [Fact]
+        public void LokalniAifoValueIsRefusedWhenNotVerifiedOrNotConverted()
+        {
+            Assert.Equal(1234, ReadLokalniAifo("").GetValue());
+            Assert.Equal(1234, ReadLokalniAifo("stavOvereniAifo='true'").GetValue());
+            Assert.Throws<ArgumentException>(() => ReadLokalniAifo("stavOvereniAifo='false'").GetValue());
+            Assert.Throws<ArgumentException>(() => ReadLokalniAifo("prevodAifoStatus='AIFO NEEXISTUJE'").GetValue());
         }
     }
 }
