@@ -461,18 +461,21 @@ namespace Selvadex.Iszr.Proxy.WebServices {
             return this.Item as VlastnikOFOType;
         }
         public void Item_SetAsFyzickaOsoba(VlastnikOFOType value) {
+            this.Item = value;
         }
 
         public VlastnikOPOType Item_AsPravnickaOsoba() {
             return this.Item as VlastnikOPOType;
         }
         public void Item_SetAsPravnickaOsoba(VlastnikOPOType value) {
+            this.Item = value;
         }
 
         public VlastnikBSMType Item_AsSpolecneJmeniManzelu() {
             return this.Item as VlastnikBSMType;
         }
         public void Item_SetAsSpolecneJmeniManzelu(VlastnikBSMType value) {
+            this.Item = value;
         }
     }
 

@@ -171,7 +171,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:rob:schemas:RobTypy:v1")]
-    public partial class LokalniAifoStavType {
+    public partial class LokalniAifoStavType : LokalniAifoType {
     }
     
     /// <remarks/>

@@ -405,6 +405,39 @@ namespace Selvadex.Iszr.Proxy.WebServices {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iszr:schemas:IszrRosCtiIco:v1")]
     public partial class RosCtiIcoResponseType : IszrOdpovedAifoStIdAdrAbstractType {
+        
+        private RosCtiIcoResponseTypeRosOdpoved rosOdpovedField;
+        
+        /// <remarks/>
+        public RosCtiIcoResponseTypeRosOdpoved RosOdpoved {
+            get {
+                return this.rosOdpovedField;
+            }
+            set {
+                this.rosOdpovedField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:cz:isvs:iszr:schemas:IszrRosCtiIco:v1")]
+    public partial class RosCtiIcoResponseTypeRosOdpoved {
+        
+        private RosCtiIcoDataResponseType rosCtiIcoDataResponseField;
+        
+        /// <remarks/>
+        public RosCtiIcoDataResponseType RosCtiIcoDataResponse {
+            get {
+                return this.rosCtiIcoDataResponseField;
+            }
+            set {
+                this.rosCtiIcoDataResponseField = value;
+            }
+        }
     }
 
     /// <remarks/>

@@ -180,6 +180,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
 
         public void Item_SetAsData(CiselnikData value)
         {
+            this.Item = value;
         }
 
         public string Item_AsUmisteniURL()
@@ -189,6 +190,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
 
         public void Item_SetAsUmisteniURL(string value)
         {
+            this.Item = value;
         }
     }
 
@@ -467,6 +469,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
 
         public void Item_SetAsFyzickaOsoba(FoType value)
         {
+            this.Item = value;
         }
 
         public NazevAdresaType Item_AsNazevAdresa()
@@ -476,6 +479,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
 
         public void Item_SetAsNazevAdresa(NazevAdresaType value)
         {
+            this.Item = value;
         }
 
         public int? Item_AsOsobaIco()
@@ -485,6 +489,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
 
         public void Item_SetAsOsobaIco(int value)
         {
+            this.Item = value;
         }
     }
 

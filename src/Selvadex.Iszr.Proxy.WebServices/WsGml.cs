@@ -103,6 +103,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsformula(CodeType value) {
+            this.Item = value;
         }
         
         public formulaCitation Item_AsformulaCitation() {
@@ -110,6 +111,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsformulaCitation(formulaCitation value) {
+            this.Item = value;
         }
     }
 

@@ -32,6 +32,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsAifo(LokalniAifoType value) {
+            this.Item = value;
         }
 
         /// <remarks/>
@@ -40,6 +41,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsFoTextemPobyt(FoTextemPobytType value) {
+            this.Item = value;
         }
         
         /// <remarks/>
@@ -48,6 +50,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsNazevOsoby(string value) {
+            this.Item = value;
         }
     }
 }

@@ -97,6 +97,8 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsOdstavec(string value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType8.Odstavec;
         }
         
         /// <remarks/>
@@ -108,6 +110,8 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsParagraf(string value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType8.Paragraf;
         }
         
         /// <remarks/>
@@ -119,6 +123,8 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsPismeno(string value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType8.Pismeno;
         }
     }
 }

@@ -115,6 +115,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsDefinicniCaraUlice(DefinicniCaraUliceExtRekType value)
         {
+            this.Item = value;
         }
         public VyssiUzemniPrvekExtRekType Item_AsVyssiUzemniPrvek()
         {
@@ -122,6 +123,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsVyssiUzemniPrvek(VyssiUzemniPrvekExtRekType value)
         {
+            this.Item = value;
         }
         public AdresniMistoVytExtRekType Item_AsVytvoreniAdresniMisto()
         {
@@ -129,6 +131,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsVytvoreniAdresniMisto(AdresniMistoVytExtRekType value)
         {
+            this.Item = value;
         }
         public StavebniObjektVytExtRekType Item_AsVytvoreniStavebniObjekt()
         {
@@ -136,6 +139,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsVytvoreniStavebniObjekt(StavebniObjektVytExtRekType value)
         {
+            this.Item = value;
         }
         public UliceVytvoreniExtRekType Item_AsVytvoreniUlice()
         {
@@ -143,6 +147,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsVytvoreniUlice(UliceVytvoreniExtRekType value)
         {
+            this.Item = value;
         }
         public AdresniMistoZmenaExtRekType Item_AsZmenaAdresniMisto()
         {
@@ -150,6 +155,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsZmenaAdresniMisto(AdresniMistoZmenaExtRekType value)
         {
+            this.Item = value;
         }
         public AdresniMistoPscZmenaExtRekType Item_AsZmenaAdresniMistoPsc()
         {
@@ -157,6 +163,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsZmenaAdresniMistoPsc(AdresniMistoPscZmenaExtRekType value)
         {
+            this.Item = value;
         }
         public StavebniObjektZmenaExtRekType Item_AsZmenaStavebniObjekt()
         {
@@ -164,6 +171,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsZmenaStavebniObjekt(StavebniObjektZmenaExtRekType value)
         {
+            this.Item = value;
         }
         public UliceZmenaExtRekType Item_AsZmenaUlice()
         {
@@ -171,6 +179,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsZmenaUlice(UliceZmenaExtRekType value)
         {
+            this.Item = value;
         }
         public AdresniMistoZruseniExtRekType Item_AsZruseniAdresniMisto()
         {
@@ -178,6 +187,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsZruseniAdresniMisto(AdresniMistoZruseniExtRekType value)
         {
+            this.Item = value;
         }
         public StavebniObjektZrusExtRekType Item_AsZruseniStavebniObjekt()
         {
@@ -185,6 +195,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsZruseniStavebniObjekt(StavebniObjektZrusExtRekType value)
         {
+            this.Item = value;
         }
         public UliceZruseniExtRekType Item_AsZruseniUlice()
         {
@@ -192,6 +203,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         public void Item_SetAsZruseniUlice(UliceZruseniExtRekType value)
         {
+            this.Item = value;
         }
     }
 

@@ -10,5 +10,12 @@ namespace Selvadex.Iszr.Proxy.Tests
             var serializer = new XmlSerializer(typeof(T), new XmlRootAttribute(root) { Namespace = ns });
             return (T)serializer.Deserialize(new StringReader(xml));
         }
+
+        public static string Write<T>(string root, string ns, T value)
+        {
+            var writer = new StringWriter();
+            new XmlSerializer(typeof(T), new XmlRootAttribute(root) { Namespace = ns }).Serialize(writer, value);
+            return writer.ToString();
+        }
     }
 }

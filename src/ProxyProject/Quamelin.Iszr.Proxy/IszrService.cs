@@ -794,6 +794,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamInformacnichSystemu(SeznamyPolozekCiselnikuTypeSeznamInformacnichSystemu value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamInformacnichSystemu;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamMetrik Item_AsSeznamMetrik() {
@@ -804,6 +806,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamMetrik(SeznamyPolozekCiselnikuTypeSeznamMetrik value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamMetrik;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamNazvuKategorieSluzby Item_AsSeznamNazvuKategorieSluzby() {
@@ -814,6 +818,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamNazvuKategorieSluzby(SeznamyPolozekCiselnikuTypeSeznamNazvuKategorieSluzby value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamNazvuKategorieSluzby;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamNazvuMnozinyVyberu Item_AsSeznamNazvuMnozinyVyberu() {
@@ -824,6 +830,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamNazvuMnozinyVyberu(SeznamyPolozekCiselnikuTypeSeznamNazvuMnozinyVyberu value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamNazvuMnozinyVyberu;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamNazvuPovahyOperace Item_AsSeznamNazvuPovahyOperace() {
@@ -834,6 +842,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamNazvuPovahyOperace(SeznamyPolozekCiselnikuTypeSeznamNazvuPovahyOperace value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamNazvuPovahyOperace;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamNazvuPovolenychTypuOvmOvm Item_AsSeznamNazvuPovolenychTypuOvmOvm() {
@@ -844,6 +854,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamNazvuPovolenychTypuOvmOvm(SeznamyPolozekCiselnikuTypeSeznamNazvuPovolenychTypuOvmOvm value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamNazvuPovolenychTypuOvmOvm;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamNazvuRezimuSluzby Item_AsSeznamNazvuRezimuSluzby() {
@@ -854,6 +866,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamNazvuRezimuSluzby(SeznamyPolozekCiselnikuTypeSeznamNazvuRezimuSluzby value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamNazvuRezimuSluzby;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamNazvuTypuOdpovedi Item_AsSeznamNazvuTypuOdpovedi() {
@@ -864,6 +878,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamNazvuTypuOdpovedi(SeznamyPolozekCiselnikuTypeSeznamNazvuTypuOdpovedi value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamNazvuTypuOdpovedi;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamNazvuTypuOvm Item_AsSeznamNazvuTypuOvm() {
@@ -874,6 +890,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamNazvuTypuOvm(SeznamyPolozekCiselnikuTypeSeznamNazvuTypuOvm value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamNazvuTypuOvm;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamNazvuTypuSluzby Item_AsSeznamNazvuTypuSluzby() {
@@ -884,6 +902,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamNazvuTypuSluzby(SeznamyPolozekCiselnikuTypeSeznamNazvuTypuSluzby value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamNazvuTypuSluzby;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamNazvuZpusobuInicializace Item_AsSeznamNazvuZpusobuInicializace() {
@@ -894,6 +914,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamNazvuZpusobuInicializace(SeznamyPolozekCiselnikuTypeSeznamNazvuZpusobuInicializace value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamNazvuZpusobuInicializace;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamOvm Item_AsSeznamOvm() {
@@ -904,6 +926,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamOvm(SeznamyPolozekCiselnikuTypeSeznamOvm value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamOvm;
         }
         
         public SeznamyPolozekCiselnikuTypeSeznamUdajuAis Item_AsSeznamUdajuAis() {
@@ -914,6 +938,8 @@ namespace Selvadex.Iszr.Proxy.WebServices{
         }
         
         public void Item_SetAsSeznamUdajuAis(SeznamyPolozekCiselnikuTypeSeznamUdajuAis value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType3.SeznamUdajuAis;
         }
     }
     

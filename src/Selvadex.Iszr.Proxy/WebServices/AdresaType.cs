@@ -31,6 +31,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
         
         public void Item_SetAsAdresaTextem(string value) {
+            this.Item = value;
         }
 
         public int? Item_AsOdkazRuian() {
@@ -43,6 +44,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsOdkazRuian(int value) {
+            this.Item = value;
         }
     }
 }

@@ -28,6 +28,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsangle(AngleType value) {
+            this.Item = value;
         }
         
         public DMSAngleType Item_AsdmsAngle() {
@@ -35,6 +36,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsdmsAngle(DMSAngleType value) {
+            this.Item = value;
         }
     }
 }

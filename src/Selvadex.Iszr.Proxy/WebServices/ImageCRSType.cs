@@ -30,6 +30,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsaffineCS(AffineCSPropertyType value) {
+            this.Item = value;
         }
 
         public CartesianCSPropertyType Item_AscartesianCS() {
@@ -37,6 +38,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAscartesianCS(CartesianCSPropertyType value) {
+            this.Item = value;
         }
 
         public ObliqueCartesianCSPropertyType Item_AsusesObliqueCartesianCS() {
@@ -44,6 +46,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
         }
 
         public void Item_SetAsusesObliqueCartesianCS(ObliqueCartesianCSPropertyType value) {
+            this.Item = value;
         }
 
         /// <remarks/>

@@ -30,6 +30,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsSeznamPusobnostiOvmRozsireny(RppVypisSeznamPusobnostiOvmDataResponseTypeSeznamPusobnostiOvmRozsireny value) {
+            this.Item = value;
         }
 
         public RppVypisSeznamPusobnostiOvmDataResponseTypeSeznamPusobnostiOvmZakladni Item_AsSeznamPusobnostiOvmZakladni() {
@@ -37,6 +38,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsSeznamPusobnostiOvmZakladni(RppVypisSeznamPusobnostiOvmDataResponseTypeSeznamPusobnostiOvmZakladni value) {
+            this.Item = value;
         }
     }
     

@@ -25,6 +25,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsUdajeDatoveSchrankyVlozeni(DatovaSchrankaStavType value) {
+            this.Item = value;
         }
         
         public DatovaSchrankaType Item_AsUdajeDatoveSchrankyVymaz() {
@@ -32,6 +33,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsUdajeDatoveSchrankyVymaz(DatovaSchrankaType value) {
+            this.Item = value;
         }
     }
 }

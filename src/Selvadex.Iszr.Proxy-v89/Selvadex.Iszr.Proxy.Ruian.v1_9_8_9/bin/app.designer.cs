@@ -506,6 +506,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
 
         /// <remarks/>
         public void Item_SetAsNarozeniCr(MistoCrType value) {
+            this.Item = value;
         }
 
         /// <remarks/>
@@ -515,6 +516,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
 
         /// <remarks/>
         public void Item_SetAsNarozeniSvet(MistoSvetType value) {
+            this.Item = value;
         }
     }
     
@@ -752,6 +754,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
 
         /// <remarks/>
         public void Item_SetAsUmrtiCr(MistoCrType value) {
+            this.Item = value;
         }
 
         /// <remarks/>
@@ -761,6 +764,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
 
         /// <remarks/>
         public void Item_SetAsUmrtiSvet(MistoSvetType value) {
+            this.Item = value;
         }
     }
     
@@ -938,6 +942,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
 
         /// <remarks/>
         public void Item_SetAsEdge(EdgeType value) {
+            this.Item = value;
         }
 
         /// <remarks/>
@@ -947,6 +952,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
 
         /// <remarks/>
         public void Item_SetAsNode(NodeType value) {
+            this.Item = value;
         }
     }
     
@@ -1196,6 +1202,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
 
         /// <remarks/>
         public void Item_SetAsDecimal(decimal value) {
+            this.Item = value;
         }
 
         /// <remarks/>
@@ -1205,6 +1212,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
 
         /// <remarks/>
         public void Item_SetAsInteger(string value) {
+            this.Item = value;
         }
 
         /// <remarks/>
@@ -1217,6 +1225,7 @@ namespace Selvadex.Iszr.Proxy.WebServices
 
         /// <remarks/>
         public void Item_SetAsReal(double value) {
+            this.Item = value;
         }
     }
 

@@ -44,6 +44,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
 
         public void Item_SetAsAdresniBodKod(int value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType6.AdresniBodKod;
         }
 
         public System.Nullable<int> Item_AsStavebniObjektKod() {
@@ -54,6 +56,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
 
         public void Item_SetAsStavebniObjektKod(int value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType6.StavebniObjektKod;
         }
 
         public System.Nullable<int> Item_AsUliceKod() {
@@ -64,6 +68,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
 
         public void Item_SetAsUliceKod(int value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType6.UliceKod;
         }
     }
 }

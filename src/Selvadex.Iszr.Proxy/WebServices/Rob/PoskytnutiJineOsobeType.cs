@@ -158,6 +158,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsAifoPoskytnuti(LokalniAifoType value) {
+            this.Item = value;
         }
         
         public System.Nullable<int> Item_AsIcoPoskytnuti() {
@@ -168,6 +169,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsIcoPoskytnuti(int value) {
+            this.Item = value;
         }
     }
 }

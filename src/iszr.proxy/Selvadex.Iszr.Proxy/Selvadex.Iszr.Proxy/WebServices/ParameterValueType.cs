@@ -59,6 +59,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsbooleanValue(bool value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType9.booleanValue;
         }
         
         public DMSAngleType Item_AsdmsAngleValue() {
@@ -69,6 +71,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsdmsAngleValue(DMSAngleType value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType9.dmsAngleValue;
         }
         
         public string Item_AsintegerValue() {
@@ -79,6 +83,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsintegerValue(string value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType9.integerValue;
         }
         
         public string Item_AsintegerValueList() {
@@ -89,6 +95,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsintegerValueList(string value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType9.integerValueList;
         }
         
         public string Item_AsstringValue() {
@@ -99,6 +107,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsstringValue(string value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType9.stringValue;
         }
         
         public MeasureType Item_Asvalue() {
@@ -109,6 +119,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsvalue(MeasureType value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType9.value;
         }
         
         public string Item_AsvalueFile() {
@@ -119,6 +131,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsvalueFile(string value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType9.valueFile;
         }
         
         public MeasureListType Item_AsvalueList() {
@@ -129,6 +143,8 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
         
         public void Item_SetAsvalueList(MeasureListType value) {
+            this.Item = value;
+            this.ItemElementName = ItemChoiceType9.valueList;
         }
     }
 }

@@ -37,6 +37,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
 
         public void Item_SetAsbaseGeodeticCRS(GeodeticCRSPropertyType value) {
+            this.Item = value;
         }
 
         public GeographicCRSPropertyType Item_AsbaseGeographicCRS() {
@@ -44,6 +45,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         }
 
         public void Item_SetAsbaseGeographicCRS(GeographicCRSPropertyType value) {
+            this.Item = value;
         }
     }
 }

@@ -171,6 +171,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         
         /// <remarks/>
         public void Item_SetAsAifo(LokalniAifoType value) {
+            this.Item = value;
         }
         
         /// <remarks/>
@@ -185,6 +186,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         
         /// <remarks/>
         public void Item_SetAsRocniVypisCislo(int value) {
+            this.Item = value;
         }
     }
     
