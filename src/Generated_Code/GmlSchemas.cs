@@ -1596,28 +1596,6 @@ namespace Selvadex.Iszr.Proxy.WebServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml/3.2", IncludeInSchema=false)]
-    public enum ItemsChoiceType8 {
-        
-        /// <remarks/>
-        coordinates,
-        
-        /// <remarks/>
-        pointProperty,
-        
-        /// <remarks/>
-        pointRep,
-        
-        /// <remarks/>
-        pos,
-        
-        /// <remarks/>
-        posList,
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml/3.2", IncludeInSchema=false)]
     public enum ItemsChoiceType15 {
         
         /// <remarks/>

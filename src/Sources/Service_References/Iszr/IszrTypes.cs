@@ -273,7 +273,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Selvadex ISZR Proxy generator", "4.0.30319.17626")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.opengis.net/gml/3.2", IncludeInSchema=false)]
-    public enum ItemChoiceType4 {
+    public enum ItemsChoiceType8 {
         
         coordinates,
         
