@@ -107,6 +107,9 @@ namespace Selvadex.Iszr.Proxy.Tests
             Assert.Equal(VysledekKodType.CHYBA, status.VysledekKod);
             Assert.Equal("OBECNACHYBASLUZBY", status.VysledekDetail.Single().Kod);
             Assert.Equal("Chyba", status.VysledekDetail.Single().Popis);
+            IAplikacniStatus bezDetailu = Xml.Read<AplikacniStatusType>("AplikacniStatus", "urn:test",
+                "<AplikacniStatus xmlns='urn:test'><VysledekKod xmlns='urn:cz:isvs:rpp:schemas:RppTypy:v1'>OK</VysledekKod></AplikacniStatus>");
+            Assert.Empty(bezDetailu.VysledekDetail);
 
             const string CtiAdresa = "urn:cz:isvs:ruian:schemas:CtiAdresa:v1";
             IRuianAdresa adresa = Xml.Read<AdresaPolozkovaType>("Adresa", CtiAdresa,

@@ -30,7 +30,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         {
             get
             {
-                return VysledekDetail.ToArray();
+                return (VysledekDetail ?? new VysledekDetailType1[0]).ToArray();
             }
         }
 
