@@ -8,7 +8,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
         
         private ZadostInfoType zadostInfoField;
 
-        private CtiVlasnikyDotazType dotazField;
+        private CtiVlastnikyDotazType dotazField;
 
         public ZadostInfoType ZadostInfo {
             get {
@@ -19,7 +19,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
             }
         }
 
-        public CtiVlasnikyDotazType Dotaz {
+        public CtiVlastnikyDotazType Dotaz {
             get {
                 return this.dotazField;
             }

@@ -4,7 +4,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:iskn:schemas:CtiVlastniky:v1")]
-    public partial class CtiVlasnikyDotazType {
+    public partial class CtiVlastnikyDotazType {
         
         private TypPrvkuVlastnictviType typPrvkuField;
 

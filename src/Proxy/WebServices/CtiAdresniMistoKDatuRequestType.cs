@@ -6,7 +6,7 @@ namespace Selvadex.Iszr.Proxy.WebServices {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:isui:schemas:CtiAdresniMistoKDatu:v1")]
-    public class CtiAdresMistoKDatuRequestType {
+    public class CtiAdresniMistoKDatuRequestType {
         
         private ZadostInfoType zadostInfoField;
         
