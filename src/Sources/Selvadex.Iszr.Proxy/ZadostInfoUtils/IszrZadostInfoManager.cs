@@ -39,7 +39,7 @@ namespace Selvadex.Iszr.Proxy.ZadostInfoUtils
         }
 
         /// <summary>
-        /// Vrací login aktě přihlášeného uživatele, který je použit při předání ZadostInfo.Uzivatel.
+        /// Vrací login aktuálně přihlášeného uživatele, který je použit při předání ZadostInfo.Uzivatel.
         /// </summary>
         public static string GetCurrentIszrUzivatel()
         {
